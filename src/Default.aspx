@@ -1,0 +1,1 @@
+<%@ Page CodeFile="Default.aspx.cs" Inherits="Admin_Default" %>

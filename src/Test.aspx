@@ -1,0 +1,1 @@
+<%@ Page CodeFile="Test.aspx.cs" Inherits="Admin_Test" %>
